@@ -147,6 +147,64 @@ namespace GalleTec
 		TerritoriesEntity,
 	}
 	/// <summary>Enum definition for Field Index. Used by SelfServicing and the concrete DataAccessAdapter classes to get a string value for a particular fieldindex.</summary>
+	public enum InvoicesFieldIndex
+	{
+		///<summary>ShipName</summary>
+		ShipName,
+		///<summary>ShipAddress</summary>
+		ShipAddress,
+		///<summary>ShipCity</summary>
+		ShipCity,
+		///<summary>ShipRegion</summary>
+		ShipRegion,
+		///<summary>ShipPostalCode</summary>
+		ShipPostalCode,
+		///<summary>ShipCountry</summary>
+		ShipCountry,
+		///<summary>CustomerId</summary>
+		CustomerId,
+		///<summary>CustomerName</summary>
+		CustomerName,
+		///<summary>Address</summary>
+		Address,
+		///<summary>City</summary>
+		City,
+		///<summary>Region</summary>
+		Region,
+		///<summary>PostalCode</summary>
+		PostalCode,
+		///<summary>Country</summary>
+		Country,
+		///<summary>Salesperson</summary>
+		Salesperson,
+		///<summary>OrderId</summary>
+		OrderId,
+		///<summary>OrderDate</summary>
+		OrderDate,
+		///<summary>RequiredDate</summary>
+		RequiredDate,
+		///<summary>ShippedDate</summary>
+		ShippedDate,
+		///<summary>ShipperName</summary>
+		ShipperName,
+		///<summary>ProductId</summary>
+		ProductId,
+		///<summary>ProductName</summary>
+		ProductName,
+		///<summary>UnitPrice</summary>
+		UnitPrice,
+		///<summary>Quantity</summary>
+		Quantity,
+		///<summary>Discount</summary>
+		Discount,
+		///<summary>ExtendedPrice</summary>
+		ExtendedPrice,
+		///<summary>Freight</summary>
+		Freight,
+		/// <summary>It was chosen to provide the end user with a hard-reference to the AmountOfFields field instead of a dynamic method (so calling Enum.GetValues() is not needed, which is slow)</summary>
+		AmountOfFields,
+	}
+	/// <summary>Enum definition for Field Index. Used by SelfServicing and the concrete DataAccessAdapter classes to get a string value for a particular fieldindex.</summary>
 	public enum OrderDetailsExtendedFieldIndex
 	{
 		///<summary>OrderId</summary>

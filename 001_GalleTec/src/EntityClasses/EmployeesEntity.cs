@@ -110,9 +110,9 @@ namespace GalleTec.EntityClasses
 		/// <param name="fieldIndex">Index of the field which was changed and for which the sync has to run</param>
 		protected override void PerformDesyncSetupFKFieldChange(int fieldIndex)
 		{
-			switch((GalleTec.EntityClasses.EmployeesFieldIndex)fieldIndex)
+			switch((EmployeesFieldIndex)fieldIndex)
 			{
-				case GalleTec.EntityClasses.EmployeesFieldIndex.ReportsTo:
+				case EmployeesFieldIndex.ReportsTo:
 					// A direct change to ReportsTo desyncs the manager and signals it (true), but
 					// does not reset FK fields (false), so the value just written by the caller
 					// survives.
@@ -372,7 +372,7 @@ namespace GalleTec.EntityClasses
 		/// <summary>Determines whether the entity field with the fieldindex specified is null</summary>
 		/// <param name="fieldIndex">Index of the field to test if that field is null</param>
 		/// <returns>true if the field is null, false otherwise.</returns>
-		public bool TestOriginalFieldValueForNull(GalleTec.EntityClasses.EmployeesFieldIndex fieldIndex)
+		public bool TestOriginalFieldValueForNull(EmployeesFieldIndex fieldIndex)
 		{
 			// This reads the field's IsNull flag directly. The current-value check below goes
 			// through the base class instead.
@@ -383,7 +383,7 @@ namespace GalleTec.EntityClasses
 		/// <summary>Determines whether the entity field with the fieldindex specified is null</summary>
 		/// <param name="fieldIndex">Index of the field to test if that field is null</param>
 		/// <returns>true if the field is null, false otherwise.</returns>
-		public bool TestCurrentFieldValueForNull(GalleTec.EntityClasses.EmployeesFieldIndex fieldIndex)
+		public bool TestCurrentFieldValueForNull(EmployeesFieldIndex fieldIndex)
 		{
 			return base.CheckIfCurrentFieldValueIsNull((int)fieldIndex);
 		}
