@@ -23,11 +23,17 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public class FieldInfo : IFieldInfo
 	{
+		// A Type does not serialize; its name does.
+		private readonly string _dataTypeName;
+		[NonSerialized]
+		private Type _dataType;
+
 		public FieldInfo(string containingObjectName, string name, Type dataType, bool isPrimaryKey, bool isNullable, bool isIdentity, int fieldIndex, int maxLength, byte scale, byte precision)
 		{
 			ContainingObjectName = containingObjectName;
 			Name = name;
-			DataType = dataType;
+			_dataType = dataType;
+			_dataTypeName = dataType.AssemblyQualifiedName;
 			IsPrimaryKey = isPrimaryKey;
 			IsNullable = isNullable;
 			IsIdentity = isIdentity;
@@ -40,7 +46,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public string Name { get; }
 		public string ContainingObjectName { get; }
 		public int FieldIndex { get; }
-		public Type DataType { get; }
+		public Type DataType => _dataType ??= Type.GetType(_dataTypeName);
 		public bool IsNullable { get; }
 		public bool IsPrimaryKey { get; }
 		public bool IsIdentity { get; }
