@@ -1,4 +1,5 @@
 using GalleTec.EntityClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace GalleTec.Tests
@@ -30,6 +31,9 @@ namespace GalleTec.Tests
 			alfki.Orders.Add(order);
 			Assert.Same(alfki, order.Customers);
 			Assert.Single(alfki.Orders);
+			Context context = new Context();
+			order.ActiveContext = context;
+			Assert.Same(context, alfki.ActiveContext);
 
 			order.CustomerId = "BONAP";
 			Assert.Null(order.Customers);
