@@ -147,11 +147,11 @@ UNION SELECT [City], [CompanyName], [ContactName], 'Suppliers' FROM [Suppliers];
 
 CREATE VIEW [Order Details Extended] AS
 SELECT od.[OrderID], od.[ProductID], p.[ProductName], od.[UnitPrice], od.[Quantity], od.[Discount],
-	od.[UnitPrice] * od.[Quantity] * (1 - od.[Discount]) AS [ExtendedPrice]
+	ROUND(od.[UnitPrice] * od.[Quantity] * (1 - od.[Discount]), 2) AS [ExtendedPrice]
 FROM [Order Details] od INNER JOIN [Products] p ON p.[ProductID] = od.[ProductID];
 
 CREATE VIEW [Order Subtotals] AS
-SELECT [OrderID], SUM([UnitPrice] * [Quantity] * (1 - [Discount])) AS [Subtotal] FROM [Order Details] GROUP BY [OrderID];
+SELECT [OrderID], SUM(ROUND([UnitPrice] * [Quantity] * (1 - [Discount]), 2)) AS [Subtotal] FROM [Order Details] GROUP BY [OrderID];
 
 CREATE VIEW [Invoices] AS
 SELECT o.[ShipName], o.[ShipAddress], o.[ShipCity], o.[ShipRegion], o.[ShipPostalCode], o.[ShipCountry], o.[CustomerID],

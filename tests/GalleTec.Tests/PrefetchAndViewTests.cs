@@ -58,6 +58,8 @@ namespace GalleTec.Tests
 			ProductsEntity chang = new ProductsEntity { ProductName = "Chang", CategoryId = beverages.CategoryId, UnitPrice = 10m, Discontinued = true };
 			adapter.SaveEntity(chai);
 			adapter.SaveEntity(chang);
+			ProductsEntity chartreuse = new ProductsEntity { ProductName = "Chartreuse verte", CategoryId = beverages.CategoryId, UnitPrice = 18m, Discontinued = true };
+			adapter.SaveEntity(chartreuse);
 			EmployeesEntity employee = new EmployeesEntity { FirstName = "Nancy", LastName = "Davolio" };
 			ShippersEntity shipper = new ShippersEntity { CompanyName = "Speedy Express" };
 			OrdersEntity order = new OrdersEntity { OrderDate = new DateTime(1997, 1, 2), RequiredDate = new DateTime(1997, 1, 30), ShippedDate = new DateTime(1997, 1, 9), Freight = 3m, ShipName = "Alfreds" };
@@ -66,6 +68,7 @@ namespace GalleTec.Tests
 			order.Shippers = shipper;
 			order.OrderDetails.Add(new OrderDetailsEntity { ProductId = chai.ProductId, UnitPrice = 3000m, Quantity = 1, Discount = 0f });
 			order.OrderDetails.Add(new OrderDetailsEntity { ProductId = chang.ProductId, UnitPrice = 10m, Quantity = 4, Discount = 0.5f });
+			order.OrderDetails.Add(new OrderDetailsEntity { ProductId = chartreuse.ProductId, UnitPrice = 18m, Quantity = 12, Discount = 0.15f });
 			adapter.SaveEntity(order);
 
 			Dictionary<EntityType, List<IEntity2>> rows = new Dictionary<EntityType, List<IEntity2>>();
@@ -85,16 +88,17 @@ namespace GalleTec.Tests
 			Assert.Equal("Beverages", ((AlphabeticalListOfProductsEntity)Assert.Single(rows[EntityType.AlphabeticalListOfProductsEntity])).CategoryName);
 			Assert.Equal("Chai", ((ProductsByCategoryEntity)Assert.Single(rows[EntityType.ProductsByCategoryEntity])).ProductName);
 			Assert.Equal("Chai", ((ProductsAboveAveragePriceEntity)Assert.Single(rows[EntityType.ProductsAboveAveragePriceEntity])).ProductName);
-			Assert.Equal(3020m, ((OrderSubtotalsEntity)Assert.Single(rows[EntityType.OrderSubtotalsEntity])).Subtotal);
-			Assert.Equal(3020m, ((SalesTotalsByAmountEntity)Assert.Single(rows[EntityType.SalesTotalsByAmountEntity])).SaleAmount);
-			Assert.Equal(3020m, ((SummaryOfSalesByYearEntity)Assert.Single(rows[EntityType.SummaryOfSalesByYearEntity])).Subtotal);
-			Assert.Equal(3020m, ((CategorySalesFor1997Entity)Assert.Single(rows[EntityType.CategorySalesFor1997Entity])).CategorySales);
-			Assert.Equal(new[] { 3000m, 20m }, rows[EntityType.InvoicesEntity].Cast<InvoicesEntity>().OrderBy(i => i.ProductName).Select(i => i.ExtendedPrice));
+			Assert.Equal(3203.60m, ((OrderSubtotalsEntity)Assert.Single(rows[EntityType.OrderSubtotalsEntity])).Subtotal);
+			Assert.Equal(3203.60m, ((SalesTotalsByAmountEntity)Assert.Single(rows[EntityType.SalesTotalsByAmountEntity])).SaleAmount);
+			Assert.Equal(3203.60m, ((SummaryOfSalesByYearEntity)Assert.Single(rows[EntityType.SummaryOfSalesByYearEntity])).Subtotal);
+			Assert.Equal(3203.60m, ((CategorySalesFor1997Entity)Assert.Single(rows[EntityType.CategorySalesFor1997Entity])).CategorySales);
+			Assert.Equal(new[] { 3000m, 20m, 183.60m }, rows[EntityType.InvoicesEntity].Cast<InvoicesEntity>().OrderBy(i => i.ProductName).Select(i => i.ExtendedPrice));
 			Assert.All(rows[EntityType.InvoicesEntity].Cast<InvoicesEntity>(), i => Assert.Equal(("Nancy Davolio", "Speedy Express"), (i.Salesperson, i.ShipperName)));
 			Assert.Equal(new[] { "Customers", "Suppliers" }, rows[EntityType.CustomerAndSuppliersByCityEntity].Cast<CustomerAndSuppliersByCityEntity>().Select(c => c.Relationship).OrderBy(r => r));
 			Assert.Equal("Berlin", ((QuarterlyOrdersEntity)Assert.Single(rows[EntityType.QuarterlyOrdersEntity])).City);
 			Assert.Equal("Alfreds Futterkiste", ((OrdersQryEntity)Assert.Single(rows[EntityType.OrdersQryEntity])).CompanyName);
 			Assert.All(rows[EntityType.OrderDetailsExtendedEntity], e => Assert.False(e.IsNew));
+			Assert.Equal(183.60m, rows[EntityType.OrderDetailsExtendedEntity].Cast<OrderDetailsExtendedEntity>().Single(e => e.ProductId == chartreuse.ProductId).ExtendedPrice);
 		}
 	}
 }
