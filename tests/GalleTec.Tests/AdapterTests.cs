@@ -53,6 +53,11 @@ namespace GalleTec.Tests
 			Assert.True(fetched.TestOriginalFieldValueForNull(OrdersFieldIndex.EmployeeId));
 			Assert.Equal(4L, _db.Scalar("SELECT COUNT(*) FROM [Order Details]"));
 			Assert.Equal(2L, _db.Scalar("SELECT COUNT(*) FROM [Customers]"));
+
+			EmployeesEntity manager = new EmployeesEntity { FirstName = "Andrew", LastName = "Fuller" };
+			EmployeesEntity report = new EmployeesEntity { FirstName = "Nancy", LastName = "Davolio", Employees = manager };
+			Assert.True(_db.CreateAdapter().SaveEntity(report));
+			Assert.Equal((long)manager.EmployeeId, _db.Scalar($"SELECT [ReportsTo] FROM [Employees] WHERE [EmployeeID] = {report.EmployeeId}"));
 		}
 
 		[Fact]

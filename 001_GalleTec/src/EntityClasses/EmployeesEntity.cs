@@ -302,9 +302,9 @@ namespace GalleTec.EntityClasses
 			}
 		}
 
-		/// <summary>Gets a list of all entities this instance references through its relations directly, so only entities it directly depends on (m:1 relations)
-		/// and not the whole dependency graph.</summary>
-		/// <returns>List of objects this instance is directly related to but which are unsaved, so which block a save.</returns>
+		/// <summary>Gets a list of all entities referencing this instance through its relations directly, so only entities that directly depend on this entity
+		/// (1:n relations) and not the whole dependency graph.</summary>
+		/// <returns>List of objects referencing this instance but which are unsaved, so which block a save.</returns>
 		public override System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> GetDependingRelatedEntities()
 		{
 			// This always returns an empty list.
@@ -312,9 +312,9 @@ namespace GalleTec.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities referencing this instance through its relations directly, so only entities that directly depend on this entity
-		/// (1:n relations) and not the whole dependency graph.</summary>
-		/// <returns>List of objects referencing this instance but which are unsaved, so which block a save.</returns>
+		/// <summary>Gets a list of all entities this instance references through its relations directly, so only entities it directly depends on (m:1 relations)
+		/// and not the whole dependency graph.</summary>
+		/// <returns>List of objects this instance is directly related to but which are unsaved, so which block a save.</returns>
 		public override System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> GetDependentRelatedEntities()
 		{
 			System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> toReturn = new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();
