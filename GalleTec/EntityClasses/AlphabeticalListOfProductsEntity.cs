@@ -445,7 +445,7 @@ namespace GalleTec.EntityClasses
 		[System.ComponentModel.Browsable(false)]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 0; }
+			get { return (int)EntityType.AlphabeticalListOfProductsEntity; }
 		}
 		#endregion
 	}

@@ -379,11 +379,11 @@ namespace GalleTec.EntityClasses
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
 		    // With no collections of its own, the answer is whatever the base reports.
-		    bool requiresCreation = base.HasPopulatedMemberEntityCollections();
+		    bool toReturn = base.HasPopulatedMemberEntityCollections();
             
-			// __LLBLGENPRO_USER_CODE_REGION_START CreateMemberEntityCollectionsQueue
+			// __LLBLGENPRO_USER_CODE_REGION_START HasPopulatedMemberEntityCollections
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			return requiresCreation;
+			return toReturn;
 		}
 
 		/// <summary>Creates the member entity collections which are required, using the queues specified.</summary>

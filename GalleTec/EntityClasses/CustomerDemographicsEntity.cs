@@ -293,7 +293,7 @@ namespace GalleTec.EntityClasses
 		/// <returns>Filled EntityRelationCollection</returns>
 		public override List<IEntityRelation> GetAllRelations()
 		{
-			return (List<IEntityRelation>)(new CustomerDemographicsRelations().GetAllRelations());
+			return new CustomerDemographicsRelations().GetAllRelations();
 		}
 		
 		/// <summary>Returns the relation info for the member collection CustomerCustomerDemo</summary>

@@ -352,7 +352,8 @@ namespace GalleTec.EntityClasses
 			// The filter uses the key value held right now, so it must be read after EmployeeId is
 			// set. With a freshly constructed entity it matches on whatever value the field holds
 			// by default.
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(EmployeesFields.EmployeeId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.EmployeeId));			return bucket;
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(EmployeesFields.EmployeeId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.EmployeeId));
+			return bucket;
 		}
 
 		/// <summary>Gets the set of relations which have to be used to retrieve the data of the related entityfor the property specified, with entity type Territories</summary>
@@ -362,7 +363,8 @@ namespace GalleTec.EntityClasses
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			// The filter uses the current TerritoryId value. While the key is unset, it reflects
 			// whatever value the field holds at that point.
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(TerritoriesFields.TerritoryId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.TerritoryId));			return bucket;
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(TerritoriesFields.TerritoryId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.TerritoryId));
+			return bucket;
 		}
 
 		/// <summary>Creates the SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 object for this type using the FieldInfoProviderSingleton. This function is virtual so derived classes can override it to use a more specialized FieldInfoProvider. </summary>

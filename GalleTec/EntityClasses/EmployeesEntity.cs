@@ -289,13 +289,13 @@ namespace GalleTec.EntityClasses
 					DesetupSyncEmployees(false, true);
 					break;
 				case "Employees_":
-					base.PerformRelatedEntityRemoval((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)this.Employees_, relatedEntity, signalRelatedEntityManyToOne);
+					base.PerformRelatedEntityRemoval(this.Employees_, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "EmployeeTerritories":
-					base.PerformRelatedEntityRemoval((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)this.EmployeeTerritories, relatedEntity, signalRelatedEntityManyToOne);
+					base.PerformRelatedEntityRemoval(this.EmployeeTerritories, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "Orders":
-					base.PerformRelatedEntityRemoval((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)this.Orders, relatedEntity, signalRelatedEntityManyToOne);
+					base.PerformRelatedEntityRemoval(this.Orders, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;
@@ -571,7 +571,8 @@ namespace GalleTec.EntityClasses
 			// The trailing "EmployeesEntity__" makes the filter apply to the aliased employee
 			// joined through GetRelationsForFieldOfType. Without it the predicate would refer to
 			// an unjoined Employees table.
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(GalleTec.HelperClasses.EmployeesFields.EmployeeId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.EmployeeId, "EmployeesEntity__"));			return bucket;
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(GalleTec.HelperClasses.EmployeesFields.EmployeeId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.EmployeeId, "EmployeesEntity__"));
+			return bucket;
 		}
 
 
@@ -581,7 +582,8 @@ namespace GalleTec.EntityClasses
 		{	
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			bucket.Relations.AddRange(GetRelationsForFieldOfType("ShippersCollectionViaOrders"));
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(GalleTec.HelperClasses.EmployeesFields.EmployeeId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.EmployeeId, "EmployeesEntity__"));			return bucket;
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(GalleTec.HelperClasses.EmployeesFields.EmployeeId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.EmployeeId, "EmployeesEntity__"));
+			return bucket;
 		}
 
 
@@ -591,7 +593,8 @@ namespace GalleTec.EntityClasses
 		{	
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			bucket.Relations.AddRange(GetRelationsForFieldOfType("TerritoriesCollectionViaEmployeeTerritories"));
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(GalleTec.HelperClasses.EmployeesFields.EmployeeId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.EmployeeId, "EmployeesEntity__"));			return bucket;
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(GalleTec.HelperClasses.EmployeesFields.EmployeeId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.EmployeeId, "EmployeesEntity__"));
+			return bucket;
 		}
 
 

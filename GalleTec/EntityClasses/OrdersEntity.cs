@@ -542,11 +542,11 @@ namespace GalleTec.EntityClasses
             // the whole loaded graph shares one context.
             if(this._orderDetails!=null)
             {
-                this._orderDetails.ActiveContext = base.ActiveContext; ;
+                this._orderDetails.ActiveContext = base.ActiveContext;
             }
             if(this._productsCollectionViaOrderDetails!=null)
             {
-                this._productsCollectionViaOrderDetails.ActiveContext = base.ActiveContext; ;
+                this._productsCollectionViaOrderDetails.ActiveContext = base.ActiveContext;
             }
             if(this._customers!=null)
             {

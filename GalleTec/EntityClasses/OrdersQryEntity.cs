@@ -113,7 +113,7 @@ namespace GalleTec.EntityClasses
 		/// <param name="fieldName">Name of the field.</param>
 		public override RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{
-			return ((OrdersQryEntity.GetRelationsForField(fieldName)));
+			return OrdersQryEntity.GetRelationsForField(fieldName);
 		}
 		
 		/// <summary>Gets the relations available in this entity type for the field specified</summary>
@@ -231,7 +231,7 @@ namespace GalleTec.EntityClasses
 		{
 			// This reads the field's IsNull flag directly, without the
 			// CheckIfCurrentFieldValueIsNull path used for the current value.
-			return ((IEntityFieldCore)base.Fields[(int)fieldIndex]).IsNull;
+			return base.Fields[(int)fieldIndex].IsNull;
 		}
 
 		/// <summary>Tests the current value of the field specified for NULL.</summary>
@@ -265,7 +265,7 @@ namespace GalleTec.EntityClasses
 		/// <returns>A new entity factory for this instance</returns>
 		protected override IEntityFactory2 CreateEntityFactory()
 		{
-			return (IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(OrdersQryEntityFactory));
+			return EntityFactoryCache2.GetEntityFactory(typeof(OrdersQryEntityFactory));
 		}
 		
 		/// <summary>Method which allows deriving classes to attach IEntityCollection2 implementations to this instance which are then available through the GetMemberEntityCollections</summary>

@@ -103,7 +103,7 @@ namespace GalleTec.FactoryClasses
 		}
 
 		/// <summary>
-		/// Gets the Name of the entity this factory lass is for
+		/// Gets the Name of the entity this factory class is for
 		/// </summary>
 		public override string ForEntityName
 		{

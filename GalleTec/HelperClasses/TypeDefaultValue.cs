@@ -71,7 +71,7 @@ namespace GalleTec.HelperClasses
 					toReturn = (Int16)0;
 					break;
 				case TypeCode.Int32:
-					toReturn = (Int32)0;
+					toReturn = 0;
 					break;
 				case TypeCode.Int64:
 					toReturn = (Int64)0;

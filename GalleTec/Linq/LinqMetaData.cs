@@ -25,7 +25,7 @@ namespace GalleTec.Linq
 		{
 		}
 
-		/// <summary>CTor which creates the meta data class using the specified IDataAccessAdapter objcet. On this adapter object all methods
+		/// <summary>CTor which creates the meta data class using the specified IDataAccessAdapter object. On this adapter object all methods
 		/// called on the ILLBLGenProQuery object returned by the LLBLGen Pro generated Linq extension methods will be executed.</summary>
 		/// <param name="adapterToUse">Adapter to use.</param>
 		public LinqMetaData(IDataAccessAdapter adapterToUse)
@@ -33,7 +33,7 @@ namespace GalleTec.Linq
 		{
 		}
 
-		/// <summary>CTor which creates the meta data class using the specified IDataAccessAdapter objcet. On this adapter object all methods
+		/// <summary>CTor which creates the meta data class using the specified IDataAccessAdapter object. On this adapter object all methods
 		/// called on the ILLBLGenProQuery object returned by the LLBLGen Pro generated Linq extension methods will be executed.</summary>
 		/// <param name="adapterToUse">Adapter to use.</param>
 		/// <param name="customFunctionMappings">The custom function mappings to use.</param>
